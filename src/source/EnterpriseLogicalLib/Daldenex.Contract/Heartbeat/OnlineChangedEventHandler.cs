@@ -1,0 +1,5 @@
+namespace Daldenex.Contract.Heartbeat
+{
+	public delegate void OnlineChangedEventHandler(object sender, OnlineChangedEventArgs args);
+
+}
