@@ -19,7 +19,7 @@ namespace SqlServerStandIn
 		private const int PacketSize = 4096;
 		private const string ServerName = "SqlServerStandIn";
 
-		private static readonly Dictionary<string, int> OptionBits = new Dictionary<string, int>(StringComparer.OrdinalIgnoreCase)
+		private static readonly Dictionary<string, int> OptionBits = new Dictionary<string, int>()
 		{
 			{ "ANSI_WARNINGS", 0x0008 },
 			{ "ANSI_PADDING", 0x0010 },
@@ -135,16 +135,16 @@ namespace SqlServerStandIn
 			for(int i = 0; i < statements.Count; i++)
 			{
 				ushort more = (ushort)(i < statements.Count - 1 ? 0x0001 : 0x0000);
-				string[] words = statements[i].Split(' ');
+				string upper = statements[i].ToUpperInvariant();
+				string[] words = upper.Split(' ');
 				int bit;
 
-				if(words.Length == 3 && words[0].Equals("SET", StringComparison.OrdinalIgnoreCase) && OptionBits.TryGetValue(words[1], out bit)
-					&& (words[2].Equals("ON", StringComparison.OrdinalIgnoreCase) || words[2].Equals("OFF", StringComparison.OrdinalIgnoreCase)))
+				if(words.Length == 3 && words[0] == "SET" && OptionBits.TryGetValue(words[1], out bit) && (words[2] == "ON" || words[2] == "OFF"))
 				{
-					options = words[2].Equals("ON", StringComparison.OrdinalIgnoreCase) ? options | bit : options & ~bit;
+					options = words[2] == "ON" ? options | bit : options & ~bit;
 					WriteDone(writer, more, 0);
 				}
-				else if(statements[i].Equals("SELECT @@OPTIONS AS USEROPTIONS", StringComparison.OrdinalIgnoreCase))
+				else if(upper == "SELECT @@OPTIONS AS USEROPTIONS")
 				{
 					writer.Write((byte)0x81);       // COLMETADATA
 					writer.Write((ushort)1);
