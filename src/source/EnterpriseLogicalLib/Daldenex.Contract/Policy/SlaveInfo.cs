@@ -60,7 +60,7 @@ namespace Daldenex.Contract.Policy
 			}
 			internal set
 			{
-				Debug.Assert((value >= 0) && (value <= Internals.MaxWeight));
+				Debug.Assert((value >= Internals.MinWeight) && (value <= Internals.MaxWeight));
 				_weight = value;
 			}
 		}
