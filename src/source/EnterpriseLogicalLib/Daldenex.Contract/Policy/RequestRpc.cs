@@ -53,8 +53,7 @@ namespace Daldenex.Contract.Policy
 				}
 			}
 
-			string rt = builder.ToString();
-			return rt.TrimEnd();
+			return builder.ToString().TrimEnd();
 
 		}
 
